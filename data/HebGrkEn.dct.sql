@@ -1,0 +1,25 @@
+-- English lexicon sample written for this program: dtext is "headword^html". H1254 has no entry.
+CREATE TABLE lexicon (scode TEXT, dtext TEXT);
+INSERT INTO lexicon VALUES
+ ('H1', 'אָב^<b>Meaning:</b> father<br><b>Use:</b> used in the text for ''father''.'),
+ ('H2', 'אַב^<b>Meaning:</b> father (Aramaic)<br><b>Use:</b> used in the text for ''father (Aramaic)''.'),
+ ('H12', 'אַבְדָן^<b>Meaning:</b> destruction<br><b>Use:</b> used in the text for ''destruction''.'),
+ ('H123', 'אֱדֹם^<b>Meaning:</b> Edom<br><b>Use:</b> used in the text for ''Edom''.'),
+ ('H215', 'אוֹר^<b>Meaning:</b> to give light<br><b>Use:</b> used in the text for ''to give light''.'),
+ ('H216', 'אוֹר^<b>Meaning:</b> light<br><b>Use:</b> used in the text for ''light''.'),
+ ('H429', 'אֵלֶּה^<b>Meaning:</b> these<br><b>Use:</b> used in the text for ''these''.'),
+ ('H430', 'אֱלֹהִים^<b>Meaning:</b> God<br><b>Use:</b> used in the text for ''God''.'),
+ ('H431', 'אֲלוּ^<b>Meaning:</b> behold<br><b>Use:</b> used in the text for ''behold''.'),
+ ('H776', 'אֶרֶץ^<b>Meaning:</b> earth, land<br><b>Use:</b> used in the text for ''earth, land''.'),
+ ('H4325', 'מַיִם^<b>Meaning:</b> water<br><b>Use:</b> used in the text for ''water''.'),
+ ('H7200', 'רָאָה^<b>Meaning:</b> to see<br><b>Use:</b> used in the text for ''to see''.'),
+ ('H7225', 'רֵאשִׁית^<b>Meaning:</b> beginning<br><b>Use:</b> used in the text for ''beginning''.'),
+ ('G26', 'ἀγάπη^<b>Meaning:</b> love<br><b>Use:</b> used in the text for ''love''.'),
+ ('G1325', 'δίδωμι^<b>Meaning:</b> to give<br><b>Use:</b> used in the text for ''to give''.'),
+ ('G2222', 'ζωή^<b>Meaning:</b> life<br><b>Use:</b> used in the text for ''life''.'),
+ ('G2315', 'θεόπνευστος^<b>Meaning:</b> God-breathed<br><b>Use:</b> used in the text for ''God-breathed''.'),
+ ('G2316', 'θεός^<b>Meaning:</b> God<br><b>Use:</b> used in the text for ''God''.'),
+ ('G2317', 'θεοσέβεια^<b>Meaning:</b> godliness<br><b>Use:</b> used in the text for ''godliness''.'),
+ ('G3056', 'λόγος^<b>Meaning:</b> word<br><b>Use:</b> used in the text for ''word''.'),
+ ('G5316', 'φαίνω^<b>Meaning:</b> to shine<br><b>Use:</b> used in the text for ''to shine''.'),
+ ('G5457', 'φῶς^<b>Meaning:</b> light<br><b>Use:</b> used in the text for ''light''.');

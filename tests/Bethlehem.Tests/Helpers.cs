@@ -1,0 +1,147 @@
+using System;
+using System.Configuration;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Bethlehem.Tests
+{
+    /// <summary>
+    /// Reaches the forms' private members by reflection, resets the saved settings, and answers
+    /// modal dialogs from a timer while the form's own code waits for them.
+    /// </summary>
+    public static class Helpers
+    {
+        const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        /// <summary>
+        /// The program reads its data files from BaseDirectory + name, which works because a
+        /// program's base directory ends with a separator. The test host's domain is set up
+        /// without one, so it is added here.
+        /// </summary>
+        static Helpers()
+        {
+            AppDomainSetup setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", All).GetValue(AppDomain.CurrentDomain);
+            setup.ApplicationBase = setup.ApplicationBase.TrimEnd('/') + "/";
+        }
+
+        public static string Dir => AppDomain.CurrentDomain.BaseDirectory;
+
+        public static ApplicationSettingsBase Settings =>
+            (ApplicationSettingsBase)typeof(FormMain).Assembly.GetType("Bethlehem.Properties.Settings").GetProperty("Default").GetValue(null);
+
+        /// <summary>Every test starts from the default settings and no other open window.</summary>
+        public static void Reset()
+        {
+            foreach (Form form in Application.OpenForms.Cast())
+            {
+                form.Dispose();
+            }
+            Settings.Reset();
+            Settings.Reload();
+        }
+
+        static Form[] Cast(this FormCollection forms)
+        {
+            Form[] array = new Form[forms.Count];
+            for (int i = 0; i < forms.Count; i++)
+            {
+                array[i] = forms[i];
+            }
+            return array;
+        }
+
+        public static T Show<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>FormMain as Program creates it, shown.</summary>
+        public static FormMain Main() => Show(new FormMain());
+
+        public static T Get<T>(object target, string name)
+        {
+            FieldInfo field = target.GetType().GetField(name, All);
+            if (field != null)
+            {
+                return (T)field.GetValue(target);
+            }
+            return (T)target.GetType().GetProperty(name, All).GetValue(target);
+        }
+
+        public static void Set(object target, string name, object value) => target.GetType().GetField(name, All).SetValue(target, value);
+
+        public static object Call(object target, string name, params object[] args)
+        {
+            try
+            {
+                return target.GetType().GetMethod(name, All).Invoke(target, args);
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        /// <summary>Runs a form's click or selection handler as the control raises it.</summary>
+        public static void Click(object target, string handler, object sender = null) => Call(target, handler, sender, EventArgs.Empty);
+
+        public static void Press(object target, string handler, object sender, char key) => Call(target, handler, sender, new KeyPressEventArgs(key));
+
+        public static string Page(object form, string browser) => Get<WebBrowser>(form, browser).DocumentText;
+
+        /// <summary>
+        /// Runs the action that opens a modal window, and hands that window to answer when it shows.
+        /// Returns the window's text and, for a message box, its message.
+        /// </summary>
+        public static string Dialog(Action open, Action<Form> answer = null)
+        {
+            int before = Application.OpenForms.Count;
+            string seen = null;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                if (Application.OpenForms.Count <= before)
+                {
+                    return;
+                }
+                timer.Stop();
+                Form dialog = Application.OpenForms[Application.OpenForms.Count - 1];
+                FieldInfo message = dialog.GetType().GetField("msgbox_text", All);
+                seen = dialog.Text + (message != null ? ": " + message.GetValue(dialog) : "");
+                if (answer != null)
+                {
+                    answer(dialog);
+                }
+                else
+                {
+                    dialog.Close();
+                }
+            };
+            timer.Start();
+            open();
+            timer.Stop();
+            return seen;
+        }
+
+        /// <summary>Moves a data file aside while the action runs.</summary>
+        public static void WithoutFile(string name, Action action)
+        {
+            string path = Path.Combine(Dir, name);
+            File.Move(path, path + ".away");
+            try
+            {
+                action();
+            }
+            finally
+            {
+                File.Move(path + ".away", path);
+            }
+        }
+    }
+}

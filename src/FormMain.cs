@@ -1264,6 +1264,12 @@ namespace Bethlehem
                 bSettingsChanged = true;
                 bColumnDShowChanged = true;
                 btnGoBack.Visible = true; // 이전 상태로 버튼 보이기
+                // 숨겨져 있던 4열은 지금 장으로 채움 (원어사전 행은 아래에서 다시 채움)
+                wbColumnD1.DocumentText = GetDataFromDB(sColumnSaveD1, 6);
+                if (sColumnSaveD2 != "[없음]")
+                {
+                    wbColumnD2.DocumentText = GetDataFromDB(sColumnSaveD2, 7);
+                }
             }
 
             // Neither row holds a lexicon: D2's kind and file are remembered, then D2 becomes the

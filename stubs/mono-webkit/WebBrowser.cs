@@ -3,8 +3,8 @@
 // Mono's WebBrowser loads the assembly "mono-webkit" from the program's folder when the
 // environment has MONO_BROWSER_ENGINE=webkit, and creates Mono.WebKit.WebBrowser. This engine
 // keeps the page, finds the elements that carry an id, lays the page out as lines of text in a
-// read-only text box, and raises the load and navigation events. Every other member throws
-// NotSupportedException.
+// read-only text box, and raises the load and navigation events; it loads no address itself.
+// Every other member throws NotSupportedException.
 
 using System;
 using System.Collections;
@@ -56,9 +56,15 @@ namespace Mono.WebKit
         internal void SetPage(string html)
         {
             document.Parse(html);
-            windowHandlers.Clear();
             iTopLine = 0;
             view.Text = document.Text;
+            Finish();
+        }
+
+        /// <summary>The page has loaded: a new window, without the old one's handlers.</summary>
+        private void Finish()
+        {
+            windowHandlers.Clear();
             LoadFinished?.Invoke(this, new LoadFinishedEventArgs("about:blank"));
         }
 
@@ -76,7 +82,19 @@ namespace Mono.WebKit
             }
         }
 
-        public void Go(string url) => LoadStarted?.Invoke(this, new LoadStartedEventArgs(url, ""));
+        /// <summary>
+        /// Raises LoadStarted, so the form's Navigating handler gets the address. The engine loads
+        /// no address, so the page it has (or the one the handler set) then finishes loading again.
+        /// </summary>
+        public void Go(string url)
+        {
+            LoadStarted?.Invoke(this, new LoadStartedEventArgs(url, ""));
+            Finish();
+        }
+
+        /// <summary>Windows Forms reloads on Refresh, as when a dialog disables the window: the same page loads again.</summary>
+        public void Reload() => Finish();
+        public void Reload(ReloadOption option) => Finish();
 
         public IDocument Document => document;
         public IWindow Window => window;
@@ -100,8 +118,6 @@ namespace Mono.WebKit
         public void Go(int index, bool relative) => throw No();
         public void Go(string url, LoadFlags flags) => throw No();
         public void Home() => throw No();
-        public void Reload() => throw No();
-        public void Reload(ReloadOption option) => throw No();
         public void Stop() => throw No();
         public bool CanGoBack => throw No();
         public bool CanGoForward => throw No();

@@ -40,8 +40,10 @@ namespace Bethlehem.Tests
             {
                 form.Dispose();
             }
-            Settings.Reset();
-            Settings.Reload();
+            foreach (SettingsProperty property in Settings.Properties)
+            {
+                Settings[property.Name] = new SettingsPropertyValue(property) { SerializedValue = property.DefaultValue, Deserialized = false }.PropertyValue;
+            }
         }
 
         static Form[] Cast(this FormCollection forms)
@@ -51,6 +53,13 @@ namespace Bethlehem.Tests
             {
                 array[i] = forms[i];
             }
+            return array;
+        }
+
+        public static object[] Cast<T>(this ComboBox.ObjectCollection items)
+        {
+            object[] array = new object[items.Count];
+            items.CopyTo(array, 0);
             return array;
         }
 
@@ -84,7 +93,8 @@ namespace Bethlehem.Tests
             }
             catch (TargetInvocationException e)
             {
-                throw e.InnerException;
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                throw;
             }
         }
 
@@ -106,12 +116,12 @@ namespace Bethlehem.Tests
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
             {
-                if (Application.OpenForms.Count <= before)
+                Form dialog = Application.OpenForms.Count > before ? Application.OpenForms[Application.OpenForms.Count - 1] : null;
+                if (dialog == null || !dialog.Visible)
                 {
                     return;
                 }
                 timer.Stop();
-                Form dialog = Application.OpenForms[Application.OpenForms.Count - 1];
                 FieldInfo message = dialog.GetType().GetField("msgbox_text", All);
                 seen = dialog.Text + (message != null ? ": " + message.GetValue(dialog) : "");
                 if (answer != null)
@@ -124,8 +134,14 @@ namespace Bethlehem.Tests
                 }
             };
             timer.Start();
-            open();
-            timer.Stop();
+            try
+            {
+                open();
+            }
+            finally
+            {
+                timer.Stop();
+            }
             return seen;
         }
 

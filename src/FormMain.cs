@@ -154,6 +154,7 @@ namespace Bethlehem
             iChapter = Properties.Settings.Default.Chapter;
             iVerse = Properties.Settings.Default.Verse;
             sSCode = Properties.Settings.Default.SCode;
+            tbSCode.Text = sSCode;
             sBCVPTS = Properties.Settings.Default.BCVPTS;
             bIsBookShow = Properties.Settings.Default.IsBookShow;
             bIsChapterShow = Properties.Settings.Default.IsChapterShow;

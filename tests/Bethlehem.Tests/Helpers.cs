@@ -73,6 +73,12 @@ namespace Bethlehem.Tests
         /// <summary>FormMain as Program creates it, shown.</summary>
         public static FormMain Main() => Show(new FormMain());
 
+        /// <summary>
+        /// Raises Activated as the window manager does when a window gets the focus; a bare Xvfb
+        /// has no window manager, so shown windows are not activated by themselves.
+        /// </summary>
+        public static void Activated(Form form) => Call(form, "OnActivated", EventArgs.Empty);
+
         public static T Get<T>(object target, string name)
         {
             FieldInfo field = target.GetType().GetField(name, All);

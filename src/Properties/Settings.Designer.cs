@@ -876,7 +876,7 @@ namespace Bethlehem.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("SampleText")]
+        [global::System.Configuration.DefaultSettingValueAttribute("샘플역본")]
         public string CompareB2 {
             get {
                 return ((string)(this["CompareB2"]));
@@ -888,7 +888,7 @@ namespace Bethlehem.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("샘플역본")]
+        [global::System.Configuration.DefaultSettingValueAttribute("SampleText")]
         public string CompareB3 {
             get {
                 return ((string)(this["CompareB3"]));
@@ -924,7 +924,7 @@ namespace Bethlehem.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("SampleText")]
+        [global::System.Configuration.DefaultSettingValueAttribute("샘플역본")]
         public string CompareB6 {
             get {
                 return ((string)(this["CompareB6"]));
@@ -936,7 +936,7 @@ namespace Bethlehem.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("샘플역본")]
+        [global::System.Configuration.DefaultSettingValueAttribute("SampleText")]
         public string CompareB7 {
             get {
                 return ((string)(this["CompareB7"]));

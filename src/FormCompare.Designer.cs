@@ -668,6 +668,7 @@ namespace Bethlehem
             this.wbB1.Size = new System.Drawing.Size(240, 262);
             this.wbB1.TabIndex = 0;
             this.wbB1.DocumentCompleted += new System.Windows.Forms.WebBrowserDocumentCompletedEventHandler(this.wbB1_DocumentCompleted);
+            this.wbB1.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.wbB1_PreviewKeyDown);
             // 
             // pnlB3
             // 

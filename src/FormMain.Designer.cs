@@ -540,6 +540,7 @@ namespace Bethlehem
             this.tbDInput.Size = new System.Drawing.Size(100, 25);
             this.tbDInput.TabIndex = 4;
             this.toolTipMain.SetToolTip(this.tbDInput, "성경절 직접 입력 (Alt+D)");
+            this.tbDInput.Enter += new System.EventHandler(this.tbDInput_Enter);
             this.tbDInput.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbDInput_KeyPress);
             // 
             // btnBCV

@@ -60,6 +60,13 @@ namespace Bethlehem.Tests
         }
 
         [Fact]
+        public void CodeMarkersBecomeLexiconLinks()
+        {
+            Assert.Equal("빛을 <a href='bsc:H216'>H216</a> 보았다 <a href='bsc:H7200'>H7200</a>. ", Call(main, "TextToLinkedText", "빛을<WH216> 보았다<WH7200>."));
+            Assert.Equal("표시 없는 절 ", Call(main, "TextToLinkedText", "표시 없는 절"));
+        }
+
+        [Fact]
         public void J2_TypedReferenceMovesScrollsOrChangesNothing()
         {
             Type("요 3:16");

@@ -45,7 +45,7 @@ namespace Bethlehem.Tests
         }
 
         [Fact]
-        public void J1_AMissingSavedFileFallsBackAndAMissingDataFileShowsAMessage()
+        public void J1_MissingFilesFallBackOrShowAMessageAndALexiconColumnShowsTheSavedCode()
         {
             WithoutFile("샘플주석.cdb", () =>
             {
@@ -53,9 +53,14 @@ namespace Bethlehem.Tests
                 Assert.Contains("샘플주석.cdb)이 존재하지 않습니다.", Page(main, "wbColumnB1"));
             });
             Settings["ColumnSaveA1"] = "지워진역본";
+            Settings["ColumnDShow"] = true;
+            Settings["ColumnKindD1"] = "원어사전";
+            Settings["ColumnSaveD1"] = "영문원어사전";
             FormMain other = Main();
             Assert.Equal("샘플역본", Get<ComboBox>(other, "cbbColumnA1").Text);
             Assert.Contains("빛이 어둠 가운데", Page(other, "wbColumnA1"));
+            Assert.Contains("<font color='blue'>H1</font></a> <a class='Original'>אָב</a><br><br><div class='dent'><b>Meaning:</b> father<br>", Page(other, "wbColumnD1"));
+            Assert.True(Get<Panel>(other, "pnlHGDic").Visible);
             other.Dispose();
         }
 

@@ -39,7 +39,7 @@ namespace Mono.WebKit
 
         public bool Load(IntPtr handle, int width, int height)
         {
-            view = new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical, Dock = DockStyle.Fill, WordWrap = false };
+            view = new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical, Dock = DockStyle.Fill };
             view.MouseUp += (sender, e) =>
             {
                 string sHref = document.LinkAt(view.SelectionStart);
@@ -72,10 +72,19 @@ namespace Mono.WebKit
         internal void ScrollToLine(int line)
         {
             iTopLine = line;
-            view.SelectionStart = view.TextLength;
-            view.ScrollToCaret();
-            view.SelectionStart = document.LineStart(line);
-            view.ScrollToCaret();
+            int iStart = document.LineStart(line);
+            // The text box lays out new text later, so it scrolls once it has.
+            MethodInvoker scroll = () =>
+            {
+                view.SelectionStart = view.TextLength;
+                view.ScrollToCaret();
+                view.SelectionStart = iStart;
+                view.ScrollToCaret();
+            };
+            if (view.IsHandleCreated)
+            {
+                view.BeginInvoke(scroll);
+            }
             if (windowHandlers.TryGetValue("onscroll", out EventHandler handler))
             {
                 handler(this, EventArgs.Empty);

@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -36,7 +37,7 @@ namespace Bethlehem.Tests
         /// <summary>Every test starts from the default settings and no other open window.</summary>
         public static void Reset()
         {
-            foreach (Form form in Application.OpenForms.Cast())
+            foreach (Form form in Application.OpenForms.OfType<Form>().ToArray())
             {
                 form.Dispose();
             }
@@ -44,23 +45,6 @@ namespace Bethlehem.Tests
             {
                 Settings[property.Name] = new SettingsPropertyValue(property) { SerializedValue = property.DefaultValue, Deserialized = false }.PropertyValue;
             }
-        }
-
-        static Form[] Cast(this FormCollection forms)
-        {
-            Form[] array = new Form[forms.Count];
-            for (int i = 0; i < forms.Count; i++)
-            {
-                array[i] = forms[i];
-            }
-            return array;
-        }
-
-        public static object[] Cast<T>(this ComboBox.ObjectCollection items)
-        {
-            object[] array = new object[items.Count];
-            items.CopyTo(array, 0);
-            return array;
         }
 
         public static T Show<T>(T form) where T : Form

@@ -76,6 +76,10 @@ namespace Mono.WebKit
             // The text box lays out new text later, so it scrolls once it has.
             MethodInvoker scroll = () =>
             {
+                if (view.IsDisposed)
+                {
+                    return;
+                }
                 view.SelectionStart = view.TextLength;
                 view.ScrollToCaret();
                 view.SelectionStart = iStart;

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using static Bethlehem.Tests.Helpers;
@@ -56,6 +57,12 @@ namespace Bethlehem.Tests
             Assert.Equal(2, ((System.Collections.Specialized.StringCollection)Settings["ExtractVersionList"]).Count);
             string both = Extract("창1:1");
             Assert.Contains("(창 1:1, 샘플역본)</font> 빛이 어둠 가운데 비치니 빛을 따라 사람들이 길을 보았다.<br><font color='navy'>(창 1:1, SampleText)</font> A light", both);
+            extract.Close();
+            Settings.Reload();
+            Open();
+            remained = Get<ListBox>(extract, "lbVersionsRemained");
+            chosen = Get<ListBox>(extract, "lbVersionsToExtract");
+            Assert.Equal(new object[] { "샘플역본", "SampleText" }, chosen.Items.Cast<object>());
 
             Dialog(() => Click(extract, "btnBCV1_Click"), dialog =>
             {

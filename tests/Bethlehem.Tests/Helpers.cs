@@ -34,16 +34,20 @@ namespace Bethlehem.Tests
         public static ApplicationSettingsBase Settings =>
             (ApplicationSettingsBase)typeof(FormMain).Assembly.GetType("Bethlehem.Properties.Settings").GetProperty("Default").GetValue(null);
 
-        /// <summary>Every test starts from the default settings and no other open window.</summary>
+        /// <summary>
+        /// Every test starts as a first start does, from default values that nothing has read or
+        /// assigned yet, and with no other open window.
+        /// </summary>
         public static void Reset()
         {
             foreach (Form form in Application.OpenForms.OfType<Form>().ToArray())
             {
                 form.Dispose();
             }
+            Settings.PropertyValues.Clear();
             foreach (SettingsProperty property in Settings.Properties)
             {
-                Settings[property.Name] = new SettingsPropertyValue(property) { SerializedValue = property.DefaultValue, Deserialized = false }.PropertyValue;
+                Settings.PropertyValues.Add(new SettingsPropertyValue(property));
             }
         }
 

@@ -282,10 +282,14 @@ namespace Bethlehem.Tests
             Call(main, "cbbBible_SelectionChangeCommitted", a1, EventArgs.Empty);
             main.Close();
 
+            Settings.Reload();
             FormMain next = Main();
             Assert.Equal(new[] { 42, 2, 15 }, new[] { next.iBook, next.iChapter, next.iVerse });
             Assert.True(Get<Panel>(next, "pnlColumnD1").Visible);
+            Assert.Equal(new[] { "SampleText", "샘플코드역본" }, new[] { Get<ComboBox>(next, "cbbColumnA1").Text, Get<ComboBox>(next, "cbbColumnC1").Text });
+            Assert.Equal(new object[] { "[없음]", "샘플역본", "SampleText" }, Get<ComboBox>(next, "cbbColumnA2").Items.Cast<object>());
             Assert.Contains("The word stayed among the people", Page(next, "wbColumnA1"));
+            Assert.Contains("font-size:12pt", Page(next, "wbColumnA1"));
             Assert.Equal("요 3:16", Get<Button>(next, "btnBCV").Text);
             next.Dispose();
         }

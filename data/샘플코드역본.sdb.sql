@@ -11,7 +11,7 @@ INSERT INTO chapters VALUES (1, 1, 31), (1, 2, 25), (40, 1, 25), (43, 3, 36), (6
 WITH RECURSIVE v(n) AS (SELECT 1 UNION ALL SELECT n + 1 FROM v WHERE n < 36)
 INSERT INTO bible SELECT b, c, n, CASE WHEN b < 40 THEN ot ELSE nt END FROM v, chapters, phrase WHERE n <= m AND k = n % 4;
 -- 코드 H12와 H123: 전체 표시로만 찾아져야 한다.
-UPDATE bible SET btext = '아버지가<WH12> 길을 떠났다.' WHERE book = 1 AND chapter = 2 AND verse = 4;
+UPDATE bible SET btext = '아버지가<WH12> 형제와<WH123> 길을 떠났다.' WHERE book = 1 AND chapter = 2 AND verse = 4;
 UPDATE bible SET btext = '형제가<WH123> 돌아왔다.' WHERE book = 1 AND chapter = 2 AND verse = 5;
 DROP TABLE phrase;
 DROP TABLE chapters;

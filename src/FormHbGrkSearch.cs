@@ -117,7 +117,7 @@ namespace Bethlehem
 
 			bool bIsGHP = false;
 
-			sSCode = tbSCode.Text.Trim();
+			sSCode = tbSCode.Text.Trim().ToUpper();
 
 			if (sSCode.StartsWith("H"))	//원어코드가 히브리어이면
 			{
@@ -184,9 +184,9 @@ namespace Bethlehem
 			{
 				iFoundVerse++;
 				sBText = sr["btext"].ToString();
-				// Counts every non-overlapping occurrence of the bare code text in the raw verse,
-				// before any markup is added.
-				iFoundNumber += GetHowManyNumber(sBText, sSCode);
+				// Counts every occurrence of the whole code tag in the raw verse, before any markup
+				// is added, so "<WH123>" does not count for H12.
+				iFoundNumber += GetHowManyNumber(sBText, "<W" + sSCode + ">");
 
 				// This must run before the parsing replacements below, because it rewrites every
 				// '>' in the text and would also break the tags they insert.
@@ -338,7 +338,7 @@ namespace Bethlehem
 			if (!(File.Exists(sFNWD)))
 			{
 				sHtmlHeadBody += "데이터 파일(" + sFNWD + ")이 존재하지 않습니다.</body></html>";
-				wbView.DocumentText = sHtmlHeadBody;
+				wbContext.DocumentText = sHtmlHeadBody;
 				return;
 			}
 

@@ -1222,7 +1222,7 @@ namespace Bethlehem
         private void comboBible_SelectedIndexChanged(object sender, EventArgs e)
         {
             sColumnSaveA1 = cbbColumnA1.Text;
-            wbColumnA1.DocumentText = GetDataFromDB(sColumnSaveA1, 1);
+            wbColumnA1.DocumentText = GetDataFromDB(sColumnSaveA1, 0);
         }
 
         // 원어사전
@@ -1418,7 +1418,7 @@ namespace Bethlehem
             if (!File.Exists(sAppPath))
             {
                 sReturn += "원어사전 파일(" + sAppPath + ")이 존재하지 않습니다.</body></html>";
-                if (bKorean)
+                if (iColumnKind == 6)
                 {
                     wbColumnD1.DocumentText = sReturn;
                 }
@@ -1483,6 +1483,7 @@ namespace Bethlehem
             form.iChapter = iChapter;
             form.iVerse = iVerse;
             form.ShowDialog();
+            form.Dispose();
 
             if (!form.bOK)
             {
@@ -1976,6 +1977,7 @@ namespace Bethlehem
         {
             FormSettings form = new FormSettings();
             form.ShowDialog();
+            form.Dispose();
             if (form.bOK)
             {
                 sBackColors[0] = Properties.Settings.Default.BackColor1;

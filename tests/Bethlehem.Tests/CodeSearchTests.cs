@@ -72,7 +72,7 @@ namespace Bethlehem.Tests
         public void TheWholeMarkerIsMatched()
         {
             FormHbGrkSearch search = Open("H12");
-            Assert.Contains("샘플코드역본 : 1 절.", Page(search, "wbView"));
+            Assert.Contains("샘플코드역본 : 1 절. &nbsp;&nbsp;<font color='purple'>[쪽: 1/1]</font><br>◎ <font color='red'>H12</font> : 1 회.", Page(search, "wbView"));
             Assert.Contains("bcv:1/2:4", Page(search, "wbView"));
             Assert.Equal(1, Call(search, "GetHowManyNumber", "<WH12> <WH123>", "<WH12>"));
         }

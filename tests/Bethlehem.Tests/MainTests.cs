@@ -158,6 +158,12 @@ namespace Bethlehem.Tests
             a2.SelectedItem = "[없음]";
             Call(main, "cbbBible2_SelectionChangeCommitted", a2, EventArgs.Empty);
             Assert.False(Get<Panel>(main, "pnlColumnA2").Visible);
+
+            // A1 is always a bible file, whatever kind A2 holds.
+            Set(main, "sColumnKindA2", "성경주석");
+            a1.SelectedIndex = 0;
+            Click(main, "comboBible_SelectedIndexChanged", a1);
+            Assert.Contains("빛이 어둠 가운데", Page(main, "wbColumnA1"));
         }
 
         [Fact]

@@ -1080,32 +1080,32 @@ namespace Bethlehem
                 this.cbbB1.Focus();
                 this.cbbB1.DroppedDown = true;
             }
-            else if (sender == menuToCombo2 && pnlB3.Visible == true)
+            else if (sender == menuToCombo2 && pnlB2.Visible == true)
             {
                 this.cbbB2.Focus();
                 this.cbbB2.DroppedDown = true;
             }
-            else if (sender == menuToCombo3 && pnlB5.Visible == true)
+            else if (sender == menuToCombo3 && pnlB3.Visible == true)
             {
                 this.cbbB3.Focus();
                 this.cbbB3.DroppedDown = true;
             }
-            else if (sender == menuToCombo4 && pnlB7.Visible == true)
+            else if (sender == menuToCombo4 && pnlB4.Visible == true)
             {
                 this.cbbB4.Focus();
                 this.cbbB4.DroppedDown = true;
             }
-            else if (sender == menuToCombo5 && pnlB2.Visible == true)
+            else if (sender == menuToCombo5 && pnlB5.Visible == true)
             {
                 this.cbbB5.Focus();
                 this.cbbB5.DroppedDown = true;
             }
-            else if (sender == menuToCombo6 && pnlB4.Visible == true)
+            else if (sender == menuToCombo6 && pnlB6.Visible == true)
             {
                 this.cbbB6.Focus();
                 this.cbbB6.DroppedDown = true;
             }
-            else if (sender == menuToCombo7 && pnlB6.Visible == true)
+            else if (sender == menuToCombo7 && pnlB7.Visible == true)
             {
                 this.cbbB7.Focus();
                 this.cbbB7.DroppedDown = true;
@@ -1128,6 +1128,7 @@ namespace Bethlehem
             formBCV.iChapter = iChapter;
             formBCV.iVerse = iVerse;
             formBCV.ShowDialog();
+            formBCV.Dispose();
 
             // bOK false means the dialog was cancelled, and history and view stay unchanged.
             if (formBCV.bOK == false)
@@ -1193,6 +1194,7 @@ namespace Bethlehem
         {
             FormSettings formSettings = new FormSettings();
             formSettings.ShowDialog();
+            formSettings.Dispose();
 
             if (formSettings.bOK == true)
             {

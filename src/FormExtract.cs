@@ -161,6 +161,7 @@ namespace Bethlehem
             bcvform.iVerse = iVerse;
             bcvform.Text = "추출 범위 시작";
             bcvform.ShowDialog();
+            bcvform.Dispose();
             if (bcvform.bOK == true)
             {
                 // Clearing the typed text makes a later extract use the picked range instead of
@@ -196,6 +197,7 @@ namespace Bethlehem
             bcvform.Text = "추출 범위 끝";
             bcvform.blbBookNotLocked = false;
             bcvform.ShowDialog();
+            bcvform.Dispose();
             if (bcvform.bOK == true)
             {
                 tbDInput.Text = "";
@@ -586,6 +588,7 @@ namespace Bethlehem
         {
             FormSettings frmSettings = new FormSettings();
             frmSettings.ShowDialog();
+            frmSettings.Dispose();
 
             // 적용버튼을 누르면
             if (frmSettings.bOK == true)

@@ -153,6 +153,9 @@ namespace Bethlehem
 			iKyoLast = 859;
 
 			tvHymnal.Nodes.Clear();
+			// Without the hymnal file there are no titles, and the tree stays empty.
+			if (alHTitles.Count == 0)
+				return;
 			string[] sParents = new string[]
 			{"예배", "삼위", "성부", "성자", "성령", "성경", "계명", "교회",
 				"예식", "초기 재림운동", "부르심", "그리스도인의 생활", "재림청년", "기타",
@@ -238,6 +241,9 @@ namespace Bethlehem
 			iKyoLast = 837;
 
 			tvHymnal.Nodes.Clear();
+			// Without the hymnal file there are no titles, and the tree stays empty.
+			if (alHTitles.Count == 0)
+				return;
 			string[] sParents = new string[]
 			{
 				"예배", "성부", "성자", "성령",
@@ -358,6 +364,7 @@ namespace Bethlehem
 				sPath += "찬미가.hdb";
 			else
 				sPath += "새찬송가.hdb";
+			alHTitles.Clear();
 			if (!File.Exists(sPath))
 			{
 				MessageBox.Show(sPath + ")이 존재하지 않습니다.", "베들레헴 안내");
@@ -370,7 +377,6 @@ namespace Bethlehem
 			SQLiteCommand cmd = new SQLiteCommand("select chapter, title from hymnal order by chapter",
 				cnn);
 			SQLiteDataReader rdr = cmd.ExecuteReader();
-			alHTitles.Clear();
 			while (rdr.Read())
 			{
 				alHTitles.Add(rdr["chapter"]?.ToString() + ". " + rdr["title"]?.ToString());
@@ -565,9 +571,12 @@ namespace Bethlehem
 				{
 					// GetEntry returns null for a missing entry, and the failure lands in the
 					// catch below.
-					ZipArchiveEntry zipAE = ZipFile.OpenRead(sZip).GetEntry((bIsChanmiga ? "" : "p") +
-						iCurHChapter.ToString() + ".png");
-					zipAE.ExtractToFile(Path.Combine(sPath, zipAE.FullName));
+					using (ZipArchive zipArchive = ZipFile.OpenRead(sZip))
+					{
+						ZipArchiveEntry zipAE = zipArchive.GetEntry((bIsChanmiga ? "" : "p") +
+							iCurHChapter.ToString() + ".png");
+						zipAE.ExtractToFile(Path.Combine(sPath, zipAE.FullName));
+					}
 				}
 				catch
 				{
@@ -747,12 +756,16 @@ namespace Bethlehem
 
 		private string TextToFormatText(string sBText)
 		{
-			string[] sColors = new string[] { "red", "blue", "magenta" };
+			string[] sColors = new string[] { "red", "blue", "maroon" };
 			string sFText = sBText;
+			// Each word is first swapped for a private-use character, so a later word is not
+			// replaced inside an earlier word or inside the tags added for it.
+			for (int i = 0; i < iHowManyWords; i++)
+				sFText = sFText.Replace(asWords[i], ((char)(0xE000 + i)).ToString());
 			for (int i = 0; i < iHowManyWords; i++)
 			{
 				// Colors follow the slot order of asWords, so the first word is always red.
-				sFText = sFText.Replace(asWords[i], "<font color='" + sColors[i] +
+				sFText = sFText.Replace(((char)(0xE000 + i)).ToString(), "<font color='" + sColors[i] +
 					"'><b>" + asWords[i] + "</b></font>");
 			}
 			// Collapses double breaks so verses sit closer together in search results.

@@ -444,17 +444,19 @@ namespace Bethlehem
 		private string TextToFormatText(string sBText)
 		{
 			// Index i matches the position of the word in asWords, so each word keeps the same
-			// color everywhere; the summary line uses maroon instead of magenta for the third
-			// word.
-			string[] sColor = new string[3]{"red", "blue", "magenta"};			// 색상
+			// color everywhere, as in the summary line.
+			string[] sColor = new string[3]{"red", "blue", "maroon"};			// 색상
 			string sRet = sBText;
 
+			// Each word is first swapped for a private-use character, so a later word is not
+			// replaced inside an earlier word or inside the tags added for it (such as "font").
 			for(int i = 0; i < iHowManyWords; i++)
 			{
-				// Words are wrapped in order, so a later word that also appears inside tags added
-				// for an earlier word (such as "font" or "color") would be replaced inside those
-				// tags as well.
-				sRet = sRet.Replace(asWords[i], "<font color='" + sColor[i] + "'><b>" + asWords[i] + "</b></font>");
+				sRet = sRet.Replace(asWords[i], ((char)(0xE000 + i)).ToString());
+			}
+			for(int i = 0; i < iHowManyWords; i++)
+			{
+				sRet = sRet.Replace(((char)(0xE000 + i)).ToString(), "<font color='" + sColor[i] + "'><b>" + asWords[i] + "</b></font>");
 			}
 
 			return sRet;

@@ -214,12 +214,12 @@ namespace Bethlehem
             bool bIsHeb = false;
             string sNewFont;
 
-            string sFileNamePlus = sFileName.ToUpper();
-            string sDirectLTR = "";
+            string sUpperFileName = sFileName.ToUpper();
+            string sViewStyle = "";
             // A file name containing BHS, LXX or HG, in any case, is treated as original-language
             // text. It gets the Hebrew or Greek font and size, and bIsHeb wraps each verse label
             // in .hgverse so the label keeps the normal font size.
-            if (sFileNamePlus.Contains("BHS") || sFileNamePlus.Contains("LXX") || sFileNamePlus.Contains("HG"))
+            if (sUpperFileName.Contains("BHS") || sUpperFileName.Contains("LXX") || sUpperFileName.Contains("HG"))
             {
                 // BHS plus LXX
                 if (iBook < 39)
@@ -227,7 +227,7 @@ namespace Bethlehem
                     // iBook is zero-based, so indices 0 to 38 are the first 39 books. There an LXX
                     // name gets the Greek font and any other match gets the Hebrew font with right
                     // alignment. From index 39 on, every match is set in Greek.
-                    if (sFileNamePlus.Contains("LXX"))
+                    if (sUpperFileName.Contains("LXX"))
                     {
                         sSize = sFontSizeGrk;
                         sNewFont = "Galatia SIL";
@@ -235,7 +235,7 @@ namespace Bethlehem
                     else
                     {
                         sSize = sFontSizeHeb;
-                        sDirectLTR = "text-align:'right';";
+                        sViewStyle = "text-align:'right';";
                         sNewFont = "Ezra SIL";
                     }
                 }
@@ -256,7 +256,7 @@ namespace Bethlehem
             // indent. The label starts at the margin, and wrapped lines sit sIndentVerse em
             // further in. The body font and size come from the original-language choice above,
             // while .hgverse keeps the normal size.
-            string sHTMLText = "<html><head><meta charset='UTF-8'><style type='text/css'> .dent {text-indent:-" + sIndentVerse + "em; padding-left:" + sIndentVerse + "em;} .hgverse {font-size:" + sFontSize + "pt;} body {background-color:'" + sBackColors[iKind] + "'; " + sDirectLTR + " font-family:'" + sNewFont + "'; font-size:" + sSize + "pt; line-height:" + sLineHeight + "em } </style> </head><body>";
+            string sHTMLText = "<html><head><meta charset='UTF-8'><style type='text/css'> .dent {text-indent:-" + sIndentVerse + "em; padding-left:" + sIndentVerse + "em;} .hgverse {font-size:" + sFontSize + "pt;} body {background-color:'" + sBackColors[iKind] + "'; " + sViewStyle + " font-family:'" + sNewFont + "'; font-size:" + sSize + "pt; line-height:" + sLineHeight + "em } </style> </head><body>";
 
             // The version name picked in a combo is the file base name, plus ".bdb", in the
             // application directory. A missing file returns a page holding only the message,

@@ -30,7 +30,7 @@ namespace Bethlehem
         private void lbBook_SelectedIndexChanged(object sender, EventArgs e)
         {
             lbChapter.Items.Clear();
-            for (int iChapter = bibleinfo.getChapterNumber(lbBook.SelectedIndex), ch = 0; ch < iChapter; ch++)
+            for (int iChapterCount = bibleinfo.getChapterNumber(lbBook.SelectedIndex), ch = 0; ch < iChapterCount; ch++)
             {
                 lbChapter.Items.Add(ch + 1);
             }
@@ -41,7 +41,7 @@ namespace Bethlehem
         private void lbChapter_SelectedIndexChanged(object sender, EventArgs e)
         {
             lbVerse.Items.Clear();
-            for (int iVerse = bibleinfo.getVerseNumber(lbBook.SelectedIndex, lbChapter.SelectedIndex), ch = 0; ch < iVerse; ch++)
+            for (int iVerseCount = bibleinfo.getVerseNumber(lbBook.SelectedIndex, lbChapter.SelectedIndex), ch = 0; ch < iVerseCount; ch++)
             {
                 lbVerse.Items.Add(ch + 1);
             }

@@ -659,8 +659,8 @@ namespace Bethlehem
         void BibleVersionsSort() // 새로운 리스트의 성경 역본으 숫자가 앞에 오게 정렬한다
         {
             ArrayList al = new ArrayList();
-            ArrayList alNum = new ArrayList();
-            ArrayList alKor = new ArrayList();
+            ArrayList alNumKor = new ArrayList();
+            ArrayList alOthers = new ArrayList();
 
             //배열 세팅 시작
             for (int i = 0, iLen = lbVersionsRemained.Items.Count; i < iLen; i++)
@@ -673,21 +673,21 @@ namespace Bethlehem
             {
                 if (Char.GetUnicodeCategory(sa[0]).ToString() == "OtherLetter" || Char.GetUnicodeCategory(sa[0]).ToString() == "DecimalDigitNumber")
                 {
-                    alNum.Add(sa);
+                    alNumKor.Add(sa);
                 }
                 else
                 {
-                    alKor.Add(sa);
+                    alOthers.Add(sa);
                 }
             }
             //배열 세팅 끝
 
             lbVersionsRemained.Items.Clear();
-            foreach (string sb in alNum)
+            foreach (string sb in alNumKor)
             {
                 lbVersionsRemained.Items.Add(sb);
             }
-            foreach (string sc in alKor)
+            foreach (string sc in alOthers)
             {
                 lbVersionsRemained.Items.Add(sc);
             }

@@ -490,7 +490,7 @@ namespace Bethlehem
                             }
                             else
                             {
-                                sVersePC = "<font color='blue'>" + sa_VersePTS[0] + rdr["verse"]?.ToString() + sa_VersePTS[1] + "</font> ";
+                                sVersePC = "<font color='blue'>" + sa_VersePTS[0] + rdr["verse"].ToString() + sa_VersePTS[1] + "</font> ";
                             }
                             if (bAddVerse == false)
                             {
@@ -511,11 +511,11 @@ namespace Bethlehem
                         string sVersePC;
                         if (rdr["verse"].ToString() == "1")
                         {
-                            sVersePC = "<font color='red'><b>" + sa_VersePTS[0] + rdr["chapter"]?.ToString() + ":" + rdr["verse"]?.ToString() + sa_VersePTS[1] + "</b></font> ";
+                            sVersePC = "<font color='red'><b>" + sa_VersePTS[0] + rdr["chapter"].ToString() + ":" + rdr["verse"].ToString() + sa_VersePTS[1] + "</b></font> ";
                         }
                         else
                         {
-                            sVersePC = "<font color='blue'>" + sa_VersePTS[0] + rdr["verse"]?.ToString() + sa_VersePTS[1] + "</font> ";
+                            sVersePC = "<font color='blue'>" + sa_VersePTS[0] + rdr["verse"].ToString() + sa_VersePTS[1] + "</font> ";
                         }
                         if (bAddVerse == false)
                         {

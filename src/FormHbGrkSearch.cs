@@ -205,10 +205,10 @@ namespace Bethlehem
 
 				// Makes a key such as "1/2:3" (book/chapter:verse), which is used both as the
 				// anchor id "V1/2:3" and as the link "bcv:1/2:3" that wbView_Navigating parses.
-				sVNumVerse = sr["book"]?.ToString() + "/" + sr["chapter"]?.ToString() + ":" + sr["verse"]?.ToString();
+				sVNumVerse = sr["book"].ToString() + "/" + sr["chapter"].ToString() + ":" + sr["verse"].ToString();
 
 				// getShortBookName takes a zero-based index, while the book column starts at 1.
-				sFoundVerse = bibleinfo.getShortBookName(int.Parse(sr["book"].ToString()) - 1) + (bIsBCSpace ? " " : "") + sr["chapter"]?.ToString() + ":" + sr["verse"]?.ToString();
+				sFoundVerse = bibleinfo.getShortBookName(int.Parse(sr["book"].ToString()) - 1) + (bIsBCSpace ? " " : "") + sr["chapter"].ToString() + ":" + sr["verse"].ToString();
 				sFoundVerse = "<a id='V" + sVNumVerse + "'></a><a href='bcv:" + sVNumVerse + "'><b>" + sFoundVerse + "</b></a>";
 
 				alFoundVerses.Add("<div class='dent'><b><font color='navy'>" + sFoundVerse + "</font></b>."
@@ -292,7 +292,7 @@ namespace Bethlehem
 			{
 				if (i >= iFoundVerseTotal)
 					break;
-				sViewedText += alFoundVerses[i]?.ToString();
+				sViewedText += alFoundVerses[i].ToString();
 			}
 			sViewedText += sHtmlBodyEnd;
 
@@ -379,10 +379,10 @@ namespace Bethlehem
 
 					// In this pane the anchor id is "V" plus the bare verse number, which is what
 					// wbView_DocumentCompleted looks up.
-					sForwardText = "<a id='V" + sr["verse"]?.ToString() + "'></a><table style='border-collapse:collapse; border:1px gray solid; line-height:"
+					sForwardText = "<a id='V" + sr["verse"].ToString() + "'></a><table style='border-collapse:collapse; border:1px gray solid; line-height:"
 						+ sLH + "em;' bgcolor='white'><tr><td>"
 						+ "<div class='dent'><font color='blue'><b>" + sBCVText
-						+ sr["verse"]?.ToString() + "</b></font> "
+						+ sr["verse"].ToString() + "</b></font> "
 						+ sBText + "</div>"
 						+ "</td></tr></table>";
 				}
@@ -399,8 +399,8 @@ namespace Bethlehem
                         sBText = sBText.Replace("*", "</font><br>");
                     }
 
-                    sForwardText = "<div class='dent'><a id='V" + sr["verse"]?.ToString() + "'></a><font color='red'>"
-						+ sr["verse"]?.ToString() + "</font> "
+                    sForwardText = "<div class='dent'><a id='V" + sr["verse"].ToString() + "'></a><font color='red'>"
+						+ sr["verse"].ToString() + "</font> "
 						+ sBText + "</div>";
 				}
 

@@ -379,7 +379,7 @@ namespace Bethlehem
 			SQLiteDataReader rdr = cmd.ExecuteReader();
 			while (rdr.Read())
 			{
-				alHTitles.Add(rdr["chapter"]?.ToString() + ". " + rdr["title"]?.ToString());
+				alHTitles.Add(rdr["chapter"].ToString() + ". " + rdr["title"].ToString());
 			}
 			rdr.Close();
 			cnn.Close();
@@ -427,8 +427,8 @@ namespace Bethlehem
 			string sView = "";
 			while (sqlReader.Read())
 			{
-				sView = "<font color='navy'><b>" + sqlReader["chapter"]?.ToString() + ". " +
-						sqlReader["title"]?.ToString() + "</b></font><br><br>";
+				sView = "<font color='navy'><b>" + sqlReader["chapter"].ToString() + ". " +
+						sqlReader["title"].ToString() + "</b></font><br><br>";
 				sView += sqlReader["htext"].ToString();
 				sFind += "<div class='dent'>" + sView + "</div><br>";
 				// Only the first matching row is shown.
@@ -700,7 +700,7 @@ namespace Bethlehem
 					iHowManyNumber += GetHowManyNumber(sVerseTt, sWord1);
 				sVerseTt = TextToFormatText(sVerseTt);
 				sChapter = sqlReader["chapter"].ToString();
-				sTitle = sqlReader["chapter"]?.ToString() + ". " + sqlReader["title"];
+				sTitle = sqlReader["chapter"].ToString() + ". " + sqlReader["title"];
 				// The anchor id lets DocumentCompleted scroll to a chapter, and the bcv: link is
 				// caught in wbHymnal_Navigating.
 				sTitle = "<a id='V" + sChapter + "'></a><a href='bcv:" + sChapter +
